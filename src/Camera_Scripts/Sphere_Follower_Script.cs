@@ -3,6 +3,9 @@ using UnityEngine;
 
 [Serializable]
 public partial class Sphere_Follower_Script : MonoBehaviour {
+	public Transform target;
+	public float smoothTime;
+	private Transform thisTransform;
 	
 	public Sphere_Follower_Script () {
 		smoothTime = 1.0f;
