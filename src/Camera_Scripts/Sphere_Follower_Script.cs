@@ -18,13 +18,11 @@ thisTransform = this.transform;
 }
 
 public virtual void  LateUpdate (){
-float x = Mathf.Lerp (thisTransform.position.x, target.position.x, Time.deltaTime * smoothTime);
 Vector3 pos = thisTransform.position;
-pos.x = x;
+pos.x = Mathf.Lerp (thisTransform.position.x, target.position.x, Time.deltaTime * smoothTime);
 thisTransform.position = pos;
-float y = Mathf.Lerp (thisTransform.position.y, target.position.y, Time.deltaTime * smoothTime);
 Vector3 pos2 = thisTransform.position;
-pos2.y = y;
+pos2.y = Mathf.Lerp (thisTransform.position.y, target.position.y, Time.deltaTime * smoothTime);
 thisTransform.position = pos2;
 }
 
